@@ -7,7 +7,7 @@ using UnityEngine.UI;
 /// </summary>
 public class Feedback : MonoBehaviour
 {
-    [SerializeField] UnityEngine.UI.Text versionText = null;
+    [SerializeField] Text versionText = null;
     
     [SerializeField] private Tickets.Tickets tickets = null;
     public void OpenFeedbackPage()
